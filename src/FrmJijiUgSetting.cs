@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using Sunny.UI;
+using Z.ExtensionMethods;
+
+namespace Obsalin
+{
+    public partial class FrmJijiUgSetting : UIEditForm
+    {
+        private AppSession Session;
+        private bool SdhInit = false;
+
+        public FrmJijiUgSetting(AppSession session)
+        {
+            InitializeComponent();
+
+            Session = session;
+
+            TabOptions.BackColor = BackColor;
+            TabFilters.BackColor = BackColor;
+
+            App.TranslateForms.Add(this);
+            TranslateForm();
+        }
+
+
+
+
+        private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.PhoneFormat = PhoneFormat.Text;
+
+            if (SdhInit)
+                SetFilterPhoneInitial();
+        }
+
+        private void FrmJijiUgSetting_Load(object sender, EventArgs e)
+        {
+            SetCfg(Session.Cfg);
+
+
+            SdhInit = true;
+            SetFilterPhoneInitial();
+        }
+
+        // 重置为默认值
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            AppSettings appSettings = new AppSettings();
+            SetCfg(appSettings);
+        }
+
+        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+        }
+
+        // 过滤电话开头
+        private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit)
+                SetFilterPhoneInitial();
+        }
+
+
+        public void SetCfg(AppSettings cfg)
+        {
+            Username.Text = cfg.Username;
+            Password.Text = "";
+
+            FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
+            PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
+
+            if (!string.IsNullOrEmpty(cfg.Password))
+                Password.Text = cfg.Password.DecryptRSA(global::Module1.SERT("", 795403390));
+
+            IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
+            IntervalListMin.Text = cfg.IntervalListMin.ToString();
+            IntervalListMax.Text = cfg.IntervalListMax.ToString();
+            IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
+            IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
+            IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
+            IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
+
+            FilterUrls.Text = cfg.FilterUrls;
+        }
+
+        public void TranslateForm()
+        {
+            CT trans = BaseConfig<CT>.Current;
+
+            Text = trans.Options;
+            TabOptions.Text = trans.Options;
+            TabFilters.Text = trans.Filters;
+
+            LblLogin.Text = trans.Login;
+            LblUsername.Text = trans.Username;
+            LblPassword.Text = trans.Password;
+            LblOptions.Text = trans.Options;
+            IsSaveOnlyHasPhone.Text = trans.IsSaveOnlyHasPhone;
+            LblInterval.Text = trans.Interval;
+            LblIntervalList.Text = trans.GetDetail;
+            LblIntervalNextPage.Text = trans.NextPage;
+            LblIntervalDetail.Text = trans.GetDetail;
+            LblSecond1.Text = trans.Seconds;
+            LblSecond2.Text = trans.Seconds;
+            LblSecond3.Text = trans.Seconds;
+            LblFilterUrls.Text = trans.FilterBlockedUrls;
+
+            BtnReset.Text = trans.ResetDefault;
+        }
+
+
+
+        public void SetFilterPhoneInitial()
+        {
+            string text = "";
+            try
+            {
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("。", "");
+                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
+
+                if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                {
+                    string initial = StringHelper.GetBetween(PhoneFormat.Text, "(", "）");
+                    if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                    {
+                        string[] infos = FilterPhoneInitial.Text.Split("，", StringSplitOptions.None);
+                        List<string> strs = new List<string>();
+                        foreach (string info in infos)
+                        {
+                            strs.Add(initial + info + "开头");
+                        }
+
+                        text = string.Join(global::Module1.SERT("᥌᥀", 1522669920), strs);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                App.Debug("设置过滤电话号码结果预览:" + ex.Message, global::Module1.SERT("뻗뻠뻠뻽뻠", 341556882));
+            }
+
+            FilterPhoneInitialInfo.Text = text + global::Module1.SERT("枝枓", 1571121075) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+        }
+    }
+}
