@@ -3,11 +3,7 @@
  * hexadecimal string; they hold no state and read no input, so any caller gets the same value on
  * every call, in any order.
  */
-using Mapster;
 using Obsalin;
-using Obsalin.App_Start;
-using Obsalin.Mgr;
-using Obsalin.Model;
 using Newtonsoft.Json;
 using Sunny.UI;
 using System.Windows.Forms;

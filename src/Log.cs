@@ -1,0 +1,6 @@
+namespace Obsalin;
+
+// One entry of a collection run's Logs list.
+public class Log
+{
+}

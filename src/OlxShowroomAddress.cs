@@ -1,0 +1,6 @@
+namespace Obsalin;
+
+// Holds an OLX user's showroom address.
+public class OlxShowroomAddress
+{
+}

@@ -1,0 +1,6 @@
+namespace Obsalin;
+
+// Holds one image of an OLX user.
+public class OlxUserImages
+{
+}
