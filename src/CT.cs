@@ -15,6 +15,7 @@ public class CT : BaseConfig<CT>
     public string Password { get; set; } = "密码";
     public string IsSaveOnlyHasPhone { get; set; } = "只保存有电话号码的线索 (符合【格式】且符合【过滤开头】)";
     public string Interval { get; set; } = "冷却";
+    public string GetList { get; set; } = "抓取CD";
     public string GetDetail { get; set; } = "抓取详情CD";
     public string NextPage { get; set; } = "翻页CD";
     public string Seconds { get; set; } = "秒 至";

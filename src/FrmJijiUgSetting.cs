@@ -63,6 +63,27 @@ namespace Obsalin
         }
 
 
+        // 确定: 保存编辑的设置, 冷却不是整数时不关闭
+        protected override bool CheckData()
+        {
+            UITextBox[] boxes = { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax };
+            int[] intervals = new int[boxes.Length];
+            for (int i = 0; i < boxes.Length; i++)
+                if (!int.TryParse(boxes[i].Text, out intervals[i]))
+                    return false;
+
+            Session.Cfg.Username = Username.Text;
+            Session.Cfg.Password = string.IsNullOrEmpty(Password.Text) ? "" : Password.Text.EncryptRSA(global::Module1.SERT("", 795403390));
+            Session.Cfg.IntervalListMin = intervals[0];
+            Session.Cfg.IntervalListMax = intervals[1];
+            Session.Cfg.IntervalNextPageMin = intervals[2];
+            Session.Cfg.IntervalNextPageMax = intervals[3];
+            Session.Cfg.IntervalDetailMin = intervals[4];
+            Session.Cfg.IntervalDetailMax = intervals[5];
+            Session.Cfg.FilterUrls = FilterUrls.Text;
+            return true;
+        }
+
         public void SetCfg(AppSettings cfg)
         {
             Username.Text = cfg.Username;
@@ -99,7 +120,7 @@ namespace Obsalin
             LblOptions.Text = trans.Options;
             IsSaveOnlyHasPhone.Text = trans.IsSaveOnlyHasPhone;
             LblInterval.Text = trans.Interval;
-            LblIntervalList.Text = trans.GetDetail;
+            LblIntervalList.Text = trans.GetList;
             LblIntervalNextPage.Text = trans.NextPage;
             LblIntervalDetail.Text = trans.GetDetail;
             LblSecond1.Text = trans.Seconds;
@@ -125,7 +146,7 @@ namespace Obsalin
                     string initial = StringHelper.GetBetween(PhoneFormat.Text, "(", "）");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] infos = FilterPhoneInitial.Text.Split("，", StringSplitOptions.None);
+                        string[] infos = FilterPhoneInitial.Text.Split(",", StringSplitOptions.None);
                         List<string> strs = new List<string>();
                         foreach (string info in infos)
                         {

@@ -72,6 +72,7 @@ public class FrmJijiUgSettingTests
         Assert.Contains(frm, App.TranslateForms);
         Assert.Equal(trans.Options, frm.Text);
         Assert.Equal(trans.Filters, Find<TabPage>(frm, "TabFilters").Text);
+        Assert.Equal(trans.GetList, Find<Label>(frm, "LblIntervalList").Text);
         Assert.Equal(trans.GetDetail, Find<Label>(frm, "LblIntervalDetail").Text);
         Assert.Equal(trans.ResetDefault, Find<Button>(frm, "BtnReset").Text);
         Assert.Equal("user", Find<TextBox>(frm, "Username").Text);
@@ -106,8 +107,8 @@ public class FrmJijiUgSettingTests
         TextBox prefixes = Find<TextBox>(frm, "FilterPhoneInitial");
         Label preview = Find<Label>(frm, "FilterPhoneInitialInfo");
 
-        prefixes.Text = "13。8，139";
-        Assert.Equal("138，139", cfg.FilterPhoneInitial);
+        prefixes.Text = "13。8,139";
+        Assert.Equal("138,139", cfg.FilterPhoneInitial);
         Assert.Equal("138开头" + global::Module1.SERT("᥌᥀", 1522669920) + "139开头" + Closing, preview.Text);
 
         prefixes.Text = "";
@@ -146,6 +147,47 @@ public class FrmJijiUgSettingTests
         using FrmJijiUgSetting frm = Open(new AppSettings { Password = "秘密 pass".EncryptRSA(PasswordKey) });
 
         Assert.Equal("秘密 pass", Find<TextBox>(frm, "Password").Text);
+    }
+
+    [Fact]
+    public void OkKeepsWhatWasEdited()
+    {
+        AppSettings cfg = new AppSettings();
+        using (FrmJijiUgSetting frm = Open(cfg))
+        {
+            Find<TextBox>(frm, "Username").Text = "user";
+            Find<TextBox>(frm, "Password").Text = "pass";
+            string[] names = { "IntervalListMin", "IntervalListMax", "IntervalNextPageMin", "IntervalNextPageMax", "IntervalDetailMin", "IntervalDetailMax" };
+            for (int i = 0; i < names.Length; i++)
+                Find<TextBox>(frm, names[i]).Text = (i + 1).ToString();
+            Find<TextBox>(frm, "FilterUrls").Text = "a.com\r\nb.com";
+
+            Find<Button>(frm, "btnOK").PerformClick();
+
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+        }
+
+        Assert.Equal("user", cfg.Username);
+        Assert.NotEqual("pass", cfg.Password);
+        Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, new[] { cfg.IntervalListMin, cfg.IntervalListMax, cfg.IntervalNextPageMin, cfg.IntervalNextPageMax, cfg.IntervalDetailMin, cfg.IntervalDetailMax });
+        Assert.Equal("a.com\r\nb.com", cfg.FilterUrls);
+        using FrmJijiUgSetting again = Open(cfg);
+        Assert.Equal("pass", Find<TextBox>(again, "Password").Text);
+    }
+
+    [Fact]
+    public void OkWithIntervalNotWholeNumberKeepsDialogOpen()
+    {
+        AppSettings cfg = new AppSettings();
+        using FrmJijiUgSetting frm = Open(cfg);
+        Find<TextBox>(frm, "Username").Text = "user";
+        Find<TextBox>(frm, "IntervalDetailMax").Text = "1.5";
+
+        Find<Button>(frm, "btnOK").PerformClick();
+
+        Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+        Assert.Equal("", cfg.Username);
+        Assert.Equal(1, cfg.IntervalDetailMax);
     }
 
     [Fact]
