@@ -9,11 +9,11 @@ using System.Windows.Forms;
 
 namespace Sunny.UI
 {
-    public enum UIMenuStyle { Custom, Black, White, LightBlue }
-    public enum TabsFillMode { None, ItemSize }
-    public enum TabStyle { Normal, Rounded }
-    public enum UIStyle { Custom, Blue }
-    public enum UIAutoSizeMode { None, Width }
+    public enum UIMenuStyle { LightBlue }
+    public enum TabsFillMode { None }
+    public enum TabStyle { Rounded }
+    public enum UIStyle { Custom }
+    public enum UIAutoSizeMode { Width }
 
     public class BaseConfig<T> where T : BaseConfig<T>, new()
     {
