@@ -3,10 +3,7 @@
  * hexadecimal string; they hold no state and read no input, so any caller gets the same value on
  * every call, in any order.
  */
-using Obsalin;
-using Newtonsoft.Json;
 using Sunny.UI;
-using System.Windows.Forms;
 
 namespace Obsalin
 {
