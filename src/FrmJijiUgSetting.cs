@@ -46,8 +46,7 @@ namespace Obsalin
         // 重置为默认值
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings appSettings = new AppSettings();
-            SetCfg(appSettings);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -162,7 +161,7 @@ namespace Obsalin
                 App.Debug("设置过滤电话号码结果预览:" + ex.Message, global::Module1.SERT("뻗뻠뻠뻽뻠", 341556882));
             }
 
-            FilterPhoneInitialInfo.Text = text + global::Module1.SERT("枝枓", 1571121075) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = text + global::Module1.SERT("枝枓", 1571121075) + BaseConfig<CT>.Current.PhoneInitial;
         }
     }
 }
