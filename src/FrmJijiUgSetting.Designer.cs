@@ -380,13 +380,13 @@ namespace Obsalin
             // 
             // uiLabel1
             // 
-            this.uiLabel1.AutoSize = this.uiLabel11.AutoSize;
-            this.uiLabel1.Font = this.uiLabel11.Font;
+            this.uiLabel1.AutoSize = true;
+            this.uiLabel1.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.uiLabel1.Location = new System.Drawing.Point(153, 446);
             this.uiLabel1.Name = "uiLabel1";
             this.uiLabel1.Size = new System.Drawing.Size(53, 15);
             this.uiLabel1.TabIndex = 27;
-            this.uiLabel1.Text = this.uiLabel11.Text;
+            this.uiLabel1.Text = "抓取最大";
             // 
             // IntervalDetailMax
             // 
