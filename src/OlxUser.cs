@@ -1,11 +1,8 @@
-using System.Diagnostics;
-
 namespace Obsalin;
 
 // Holds a single OLX user's data.
 public class OlxUser
 {
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private OlxUserData _data;
     public OlxUserData data
     {

@@ -1,40 +1,22 @@
-using System.Diagnostics;
-using Newtonsoft.Json;
-
 namespace Obsalin;
 
 // Holds the data for a single user's details.
 public class OlxUserData
 {
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private string _about;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private bool _anonymous;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private bool _hasPhone;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private int _id;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private OlxUserImages[] _images;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private bool _isBanned;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private bool _isBusiness;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private bool _isPhoneVisible;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private string _lang;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private object _locations;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private string _name;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private bool _nameProvided;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private string _phone;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private OlxShowroomAddress _showroomAddress;
-    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private string _verificationStatus;
     public string about
     {
